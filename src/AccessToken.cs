@@ -50,9 +50,8 @@ namespace QuameNo.DranoVex.Twitter.Service.Model
 
         public AccessToken(string body)
         {
-            string content = body;
             var dictionary = new Dictionary<string, string>();
-            foreach (var item in content.Split('&'))
+            foreach (var item in body.Split('&'))
             {
                 var keyValueItem = item.Split('=');
 
